@@ -1,0 +1,20 @@
+namespace Ralterix.Exchange.PosGateway.Client {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://Ralterix.Exchange.PosGateway")]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public class PosGiftCardAliasReqType : IPosGiftCardAliasReqType {
+        private GiftCardAliasReqBlock1Type block1Field;
+
+        public GiftCardAliasReqBlock1Type Block1 {
+            get {
+                return this.block1Field;
+            }
+            set {
+                this.block1Field = value;
+            }
+        }
+    }
+}
