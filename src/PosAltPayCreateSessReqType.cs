@@ -1,0 +1,144 @@
+namespace Ralterix.Exchange.PosGateway.Client {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://Ralterix.Exchange.PosGateway")]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public partial class PosAltPayCreateSessReqType : IPosAltPayCreateSessReqType {
+        
+        private AltPaymentTxnType transactionTypeField;
+        
+        private PosAltPayCreateSessReqTypeBuyer buyerField;
+        
+        private decimal amtField;
+        
+        private bool amtFieldSpecified;
+        
+        private PosAltPayCreateSessReqTypeShipping shippingField;
+        
+        private PosAltPayCreateSessReqTypePayment paymentField;
+        
+        private PosAltPayCreateSessReqTypeLineItem lineItemField;
+        
+        /// <remarks/>
+        public AltPaymentTxnType TransactionType {
+            get {
+                return this.transactionTypeField;
+            }
+            set {
+                this.transactionTypeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public PosAltPayCreateSessReqTypeBuyer Buyer {
+            get {
+                return this.buyerField;
+            }
+            set {
+                this.buyerField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal Amt {
+            get {
+                return this.amtField;
+            }
+            set {
+                this.amtField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool AmtSpecified {
+            get {
+                return this.amtFieldSpecified;
+            }
+            set {
+                this.amtFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public PosAltPayCreateSessReqTypeShipping Shipping {
+            get {
+                return this.shippingField;
+            }
+            set {
+                this.shippingField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public PosAltPayCreateSessReqTypePayment Payment {
+            get {
+                return this.paymentField;
+            }
+            set {
+                this.paymentField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public PosAltPayCreateSessReqTypeLineItem LineItem {
+            get {
+                return this.lineItemField;
+            }
+            set {
+                this.lineItemField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://Ralterix.Exchange.PosGateway")]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public partial class PosAltPayCreateSessReqTypeBuyer : IPosAltPayCreateSessReqTypeBuyer {
+        
+        private NameValuePairType[] nameValuePairField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("NameValuePair")]
+        public NameValuePairType[] NameValuePair {
+            get {
+                return this.nameValuePairField;
+            }
+            set {
+                this.nameValuePairField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://Ralterix.Exchange.PosGateway")]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public partial class PosAltPayCreateSessReqTypeShipping : IPosAltPayCreateSessReqTypeShipping {
+        
+        private NameValuePairCollectionType[] addressField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Address")]
+        public NameValuePairCollectionType[] Address {
+            get {
+                return this.addressField;
+            }
+            set {
+                this.addressField = value;
+            }
+        }
+    }
+}

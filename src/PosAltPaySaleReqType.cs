@@ -1,0 +1,202 @@
+namespace Ralterix.Exchange.PosGateway.Client {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://Ralterix.Exchange.PosGateway")]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public partial class PosAltPaySaleReqType : IPosAltPaySaleReqType {
+        
+        private AltPaymentTxnType transactionTypeField;
+        
+        private string sessionIdField;
+        
+        private PosAltPaySaleReqTypeBuyer buyerField;
+        
+        private decimal amtField;
+        
+        private bool amtFieldSpecified;
+        
+        private PosAltPaySaleReqTypeShipping shippingField;
+        
+        private PosAltPaySaleReqTypePayment paymentField;
+        
+        private PosAltPaySaleReqTypeLineItem lineItemField;
+        
+        /// <remarks/>
+        public AltPaymentTxnType TransactionType {
+            get {
+                return this.transactionTypeField;
+            }
+            set {
+                this.transactionTypeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string SessionId {
+            get {
+                return this.sessionIdField;
+            }
+            set {
+                this.sessionIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public PosAltPaySaleReqTypeBuyer Buyer {
+            get {
+                return this.buyerField;
+            }
+            set {
+                this.buyerField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal Amt {
+            get {
+                return this.amtField;
+            }
+            set {
+                this.amtField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool AmtSpecified {
+            get {
+                return this.amtFieldSpecified;
+            }
+            set {
+                this.amtFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public PosAltPaySaleReqTypeShipping Shipping {
+            get {
+                return this.shippingField;
+            }
+            set {
+                this.shippingField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public PosAltPaySaleReqTypePayment Payment {
+            get {
+                return this.paymentField;
+            }
+            set {
+                this.paymentField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public PosAltPaySaleReqTypeLineItem LineItem {
+            get {
+                return this.lineItemField;
+            }
+            set {
+                this.lineItemField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://Ralterix.Exchange.PosGateway")]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public partial class PosAltPaySaleReqTypeBuyer : IPosAltPaySaleReqTypeBuyer {
+        
+        private NameValuePairType[] nameValuePairField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("NameValuePair")]
+        public NameValuePairType[] NameValuePair {
+            get {
+                return this.nameValuePairField;
+            }
+            set {
+                this.nameValuePairField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://Ralterix.Exchange.PosGateway")]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public partial class PosAltPaySaleReqTypeLineItem : IPosAltPaySaleReqTypeLineItem {
+        
+        private NameValuePairCollectionType[] detailField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Detail")]
+        public NameValuePairCollectionType[] Detail {
+            get {
+                return this.detailField;
+            }
+            set {
+                this.detailField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://Ralterix.Exchange.PosGateway")]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public partial class PosAltPaySaleReqTypePayment : IPosAltPaySaleReqTypePayment {
+        
+        private NameValuePairType[] nameValuePairField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("NameValuePair")]
+        public NameValuePairType[] NameValuePair {
+            get {
+                return this.nameValuePairField;
+            }
+            set {
+                this.nameValuePairField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://Ralterix.Exchange.PosGateway")]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public partial class PosAltPaySaleReqTypeShipping : IPosAltPaySaleReqTypeShipping {
+        
+        private NameValuePairCollectionType[] addressField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Address")]
+        public NameValuePairCollectionType[] Address {
+            get {
+                return this.addressField;
+            }
+            set {
+                this.addressField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Ralterix.Exchange.PosGateway.Client {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://Ralterix.Exchange.PosGateway")]
+    public enum PrestigiousPropertyLimitTypeNON_PARTICIPATING {
+        
+        /// <remarks/>
+        Item,
+    }
+}

@@ -1,0 +1,16 @@
+namespace Ralterix.Exchange.PosGateway.Client {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://Ralterix.Exchange.PosGateway")]
+    public enum tzoneConversionType {
+        
+        /// <remarks/>
+        UTC,
+        
+        /// <remarks/>
+        Merchant,
+    }
+}
