@@ -2,13 +2,15 @@ using System;
 using System.Net;
 using System.Net.Sockets;
 using PosGatewayStub;
-using Ralterix.Exchange.PosGateway.Client;
+using Xunit;
 
 namespace Ralterix.Exchange.PosGateway.Client.Tests
 {
     /// <summary>Starts the stand-in gateway on a free loopback port for one test class.</summary>
     public sealed class GatewayFixture : IDisposable
     {
+        long lastTxnId;
+
         public StubGateway Stub { get; } = new StubGateway();
 
         public GatewayFixture()
@@ -35,6 +37,43 @@ namespace Ralterix.Exchange.PosGateway.Client.Tests
                     Transaction = new PosRequestVer10Transaction { ItemElementName = kind, Item = item },
                 },
             };
+        }
+
+        /// <summary>
+        /// Sends one transaction through PosGatewayInterface and checks the header the stand-in
+        /// computed: the echoed ids, success, and a GatewayTxnId above the last one.
+        /// </summary>
+        public PosResponse Send(ItemChoiceTypePosRequestVer10Transaction kind, object item)
+        {
+            string clientTxnId = kind + "-" + (lastTxnId + 1);
+            PosResponse response = Client().DoTransaction(Request(kind, item, clientTxnId));
+            PosResponseVer10Header header = response.Item.Header;
+            Assert.Equal((11, 22, 33, clientTxnId, 0, "Success"),
+                (header.LicenseId, header.SiteId, header.DeviceId, header.ClientTxnId, header.GatewayRspCode, header.GatewayRspMsg));
+            Assert.True(header.GatewayTxnId > lastTxnId, kind + ": GatewayTxnId " + header.GatewayTxnId + " after " + lastTxnId);
+            lastTxnId = header.GatewayTxnId;
+            return response;
+        }
+
+        /// <summary>The typed response element of a sent transaction, named as the request was.</summary>
+        public object Answer(ItemChoiceTypePosRequestVer10Transaction kind, object item, Type expected)
+        {
+            PosResponseVer10Transaction transaction = Send(kind, item).Item.Transaction;
+            Assert.Equal(kind.ToString(), transaction.ItemElementName.ToString());
+            Assert.IsType(expected, transaction.Item);
+            return transaction.Item;
+        }
+
+        public T Typed<T>(ItemChoiceTypePosRequestVer10Transaction kind, object item)
+        {
+            return (T)Answer(kind, item, typeof(T));
+        }
+
+        /// <summary>Sends a kind answered by an AuthRspStatusType and checks the approval and its AuthAmt.</summary>
+        public void Approved(ItemChoiceTypePosRequestVer10Transaction kind, object item, decimal? amt)
+        {
+            var status = Typed<AuthRspStatusType>(kind, item);
+            Assert.Equal((kind, "00", "APPROVAL", amt.HasValue, amt ?? 0m), (kind, status.RspCode, status.RspText, status.AuthAmtSpecified, status.AuthAmt));
         }
 
         public void Dispose()
