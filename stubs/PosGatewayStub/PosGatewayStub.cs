@@ -49,6 +49,9 @@ namespace PosGatewayStub
 
         public string Url { get; private set; }
 
+        /// <summary>The last PosRequest element received, as it came over the wire.</summary>
+        public XmlElement LastPosRequest { get; private set; }
+
         public void Start(int port)
         {
             Url = "http://127.0.0.1:" + port + "/";
@@ -127,6 +130,7 @@ namespace PosGatewayStub
 
         string PosResponse(XmlElement posRequest)
         {
+            LastPosRequest = posRequest;
             XmlElement version = Child(posRequest, "Ver1.0");
             XmlElement header = Child(version, "Header");
             XmlElement transaction = version == null ? null : Child(Child(version, "Transaction"), "*");

@@ -1,0 +1,84 @@
+using System;
+using System.Xml;
+using Xunit;
+using static Ralterix.Exchange.PosGateway.Client.ItemChoiceTypePosRequestVer10Transaction;
+
+namespace Ralterix.Exchange.PosGateway.Client.Tests
+{
+    /// <summary>The rules the payment jobs rest on, seen on the wire at the stand-in gateway.</summary>
+    public class GatewayRuleTests : IClassFixture<GatewayFixture>
+    {
+        readonly GatewayFixture gateway;
+
+        public GatewayRuleTests(GatewayFixture gateway)
+        {
+            this.gateway = gateway;
+        }
+
+        XmlElement Sent(string path)
+        {
+            var names = new XmlNamespaceManager(gateway.Stub.LastPosRequest.OwnerDocument.NameTable);
+            names.AddNamespace("g", "http://Ralterix.Exchange.PosGateway");
+            return (XmlElement)gateway.Stub.LastPosRequest.SelectSingleNode("g:" + path.Replace("/", "/g:"), names);
+        }
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void ASpecifiedFlagDecidesWhetherItsElementIsSent(bool specified)
+        {
+            var sale = new CheckSaleReqBlock1Type
+            {
+                CheckAction = checkActionType.SALE,
+                AccountInfo = new AccountInfoType { AccountNumber = "1357902468", AccountType = accountTypeType.CHECKING, AccountTypeSpecified = specified },
+                Amt = 64.20m,
+                AmtSpecified = specified,
+            };
+            gateway.Send(CheckSale, new PosCheckSaleReqType { Block1 = sale });
+
+            Assert.Equal(specified ? "64.20" : null, Sent("Ver1.0/Transaction/CheckSale/Block1/Amt")?.InnerText);
+            Assert.Equal(specified ? "CHECKING" : null, Sent("Ver1.0/Transaction/CheckSale/Block1/AccountInfo/AccountType")?.InnerText);
+            Assert.Equal("SALE", Sent("Ver1.0/Transaction/CheckSale/Block1/CheckAction").InnerText);
+        }
+
+        [Fact]
+        public void GiftCardDataWritesItsItemUnderTheElementItemElementNameNames()
+        {
+            foreach (ItemChoiceTypeGiftCardDataType by in Enum.GetValues(typeof(ItemChoiceTypeGiftCardDataType)))
+            {
+                var card = new GiftCardDataType { ItemElementName = by, Item = "value-" + by };
+                gateway.Send(GiftCardBalance, new PosGiftCardBalanceReqType { Block1 = new GiftCardBalanceReqBlock1Type { CardData = card } });
+
+                XmlElement cardData = Sent("Ver1.0/Transaction/GiftCardBalance/Block1/CardData");
+                Assert.Equal((by.ToString(), "value-" + by), (cardData.FirstChild.LocalName, cardData.FirstChild.InnerText));
+                Assert.Single(cardData.ChildNodes);
+            }
+        }
+
+        [Fact]
+        public void AnItemThatDoesNotMatchItsElementNameIsRefusedAndNeverSent()
+        {
+            var client = gateway.Client();
+            long before = client.DoTransaction(GatewayFixture.Request(CreditVoid, new PosCreditVoidReqType { GatewayTxnId = 1 })).Item.Header.GatewayTxnId;
+
+            var mismatched = GatewayFixture.Request(CreditSale, new PosCreditVoidReqType { GatewayTxnId = 1 });
+            Assert.ThrowsAny<InvalidOperationException>(() => client.DoTransaction(mismatched));
+
+            long after = client.DoTransaction(GatewayFixture.Request(CreditVoid, new PosCreditVoidReqType { GatewayTxnId = 1 })).Item.Header.GatewayTxnId;
+            Assert.Equal(before + 1, after);
+        }
+
+        [Fact]
+        public void AnAuthenticationErrorComesBackWithItsMessageAndNoTransaction()
+        {
+            PosRequest request = GatewayFixture.Request(CreditSale, new PosCreditSaleReqType { Block1 = new CreditSaleReqBlock1Type { Amt = 5m } });
+            request.Item.Header.SecretAPIKey = null;
+            request.Item.Header.UserName = "clerk";
+
+            PosResponse response = gateway.Client().DoTransaction(request);
+
+            Assert.Equal((-2, "Authentication error"), (response.Item.Header.GatewayRspCode, response.Item.Header.GatewayRspMsg));
+            Assert.Null(response.Item.Transaction);
+        }
+    }
+}
