@@ -39,14 +39,22 @@ namespace Ralterix.Exchange.PosGateway.Client.Tests
             };
         }
 
+        public static CardDataType Card()
+        {
+            return new CardDataType { Item = new CardDataTypeManualEntry { CardNbr = "4012002000060016", ExpMonth = 12, ExpYear = 2030, CVV2 = "123" } };
+        }
+
         /// <summary>
-        /// Sends one transaction through PosGatewayInterface and checks the header the stand-in
+        /// Sends one transaction (text through SetItemToString) through PosGatewayInterface and checks the header the stand-in
         /// computed: the echoed ids, success, and a GatewayTxnId above the last one.
         /// </summary>
         public PosResponse Send(ItemChoiceTypePosRequestVer10Transaction kind, object item)
         {
             string clientTxnId = kind + "-" + (lastTxnId + 1);
-            PosResponse response = Client().DoTransaction(Request(kind, item, clientTxnId));
+            PosRequest request = Request(kind, item is string ? null : item, clientTxnId);
+            if (item is string text)
+                request.Item.Transaction.SetItemToString(text);
+            PosResponse response = Client().DoTransaction(request);
             PosResponseVer10Header header = response.Item.Header;
             Assert.Equal((11, 22, 33, clientTxnId, 0, "Success"),
                 (header.LicenseId, header.SiteId, header.DeviceId, header.ClientTxnId, header.GatewayRspCode, header.GatewayRspMsg));

@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Xml;
+using System.Xml.Serialization;
 using Xunit;
 using static Ralterix.Exchange.PosGateway.Client.ItemChoiceTypePosRequestVer10Transaction;
 
@@ -66,6 +68,20 @@ namespace Ralterix.Exchange.PosGateway.Client.Tests
 
             long after = client.DoTransaction(GatewayFixture.Request(CreditVoid, new PosCreditVoidReqType { GatewayTxnId = 1 })).Item.Header.GatewayTxnId;
             Assert.Equal(before + 1, after);
+        }
+
+        [Fact]
+        public void AParameterDownloadResponseCarriesItsTable()
+        {
+            const string xml = "<PosResponse xmlns='http://Ralterix.Exchange.PosGateway'><Ver1.0><Header><GatewayRspCode>0</GatewayRspCode></Header>"
+                + "<Transaction><ParameterDownload><PDLResponse><TableID>10</TableID><TableData><Table10><Table30Version>002</Table30Version>"
+                + "<CardTypes><CardType>VISA</CardType></CardTypes></Table10></TableData></PDLResponse></ParameterDownload></Transaction></Ver1.0></PosResponse>";
+
+            var response = (PosResponse)new XmlSerializer(typeof(PosResponse)).Deserialize(new StringReader(xml));
+
+            var download = Assert.IsType<PosParameterDownloadRspType>(response.Item.Transaction.Item);
+            var table = Assert.IsType<PDLTable10RspType>(download.PDLResponse.TableData.Item);
+            Assert.Equal(("002", "VISA"), (table.Table30Version, Assert.Single(table.CardTypes).CardType));
         }
 
         [Fact]

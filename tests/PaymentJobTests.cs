@@ -1,6 +1,7 @@
 using System;
 using Xunit;
 using static Ralterix.Exchange.PosGateway.Client.ItemChoiceTypePosRequestVer10Transaction;
+using static Ralterix.Exchange.PosGateway.Client.Tests.GatewayFixture;
 
 namespace Ralterix.Exchange.PosGateway.Client.Tests
 {
@@ -12,11 +13,6 @@ namespace Ralterix.Exchange.PosGateway.Client.Tests
         public PaymentJobTests(GatewayFixture gateway)
         {
             this.gateway = gateway;
-        }
-
-        static CardDataType Card()
-        {
-            return new CardDataType { Item = new CardDataTypeManualEntry { CardNbr = "4012002000060016", ExpMonth = 12, ExpYear = 2030, CVV2 = "123" } };
         }
 
         static CardDataTypeTrackData Track()
@@ -118,12 +114,8 @@ namespace Ralterix.Exchange.PosGateway.Client.Tests
                 object answer = gateway.Answer(kind, item, type);
                 Assert.Equal((kind, (object)0, (object)"Success"), (kind, type.GetProperty("RspCode").GetValue(answer), type.GetProperty("RspText").GetValue(answer)));
             }
-            foreach (var totals in new[] { GiftCardCurrentDayTotals, GiftCardPreviousDayTotals })
-            {
-                var transaction = new PosRequestVer10Transaction();
-                transaction.SetItemToString("");
-                gateway.Typed<GiftCardTotalsType>(totals, transaction.Item);
-            }
+            gateway.Typed<GiftCardTotalsType>(GiftCardCurrentDayTotals, "");
+            gateway.Typed<GiftCardTotalsType>(GiftCardPreviousDayTotals, "");
             gateway.Typed<PosRewardCashQueryRspType>(RewardCashQuery, new PosRewardCashQueryReqType());
             gateway.Typed<PosRewardCashRedeemRspType>(RewardCashRedeem, new PosRewardCashRedeemReqType());
         }
