@@ -45,7 +45,6 @@ namespace PosGatewayStub
         readonly List<string[]> approved = new List<string[]>();
         readonly object gate = new object();
         long lastTxnId;
-        Thread thread;
 
         public string Url { get; private set; }
 
@@ -57,8 +56,7 @@ namespace PosGatewayStub
             Url = "http://127.0.0.1:" + port + "/";
             listener.Prefixes.Add(Url);
             listener.Start();
-            thread = new Thread(Serve) { IsBackground = true, Name = "PosGatewayStub" };
-            thread.Start();
+            new Thread(Serve) { IsBackground = true, Name = "PosGatewayStub" }.Start();
         }
 
         public void Dispose()
@@ -121,11 +119,18 @@ namespace PosGatewayStub
                 body = "<s:Fault><faultcode>s:Client</faultcode><faultstring>" + Escape("Could not read the request: " + e.Message) + "</faultstring></s:Fault>";
             }
             byte[] bytes = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><s:Envelope xmlns:s=\"" + SoapNs + "\"><s:Body>" + body + "</s:Body></s:Envelope>");
-            context.Response.StatusCode = status;
-            context.Response.ContentType = "text/xml; charset=utf-8";
-            context.Response.ContentLength64 = bytes.Length;
-            context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-            context.Response.Close();
+            try
+            {
+                context.Response.StatusCode = status;
+                context.Response.ContentType = "text/xml; charset=utf-8";
+                context.Response.ContentLength64 = bytes.Length;
+                context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                context.Response.Close();
+            }
+            catch (Exception e) when (e is HttpListenerException || e is IOException || e is ObjectDisposedException)
+            {
+                // The caller went away before the answer was written.
+            }
         }
 
         string PosResponse(XmlElement posRequest)
