@@ -45,8 +45,8 @@ namespace Ralterix.Exchange.PosGateway.Client.Tests
         }
 
         /// <summary>
-        /// Sends one transaction (text through SetItemToString) through PosGatewayInterface and checks the header the stand-in
-        /// computed: the echoed ids, success, and a GatewayTxnId above the last one.
+        /// Sends one transaction (text through SetItemToString) through PosGatewayInterface and checks
+        /// the header the stand-in computed: the echoed ids, success, and a GatewayTxnId above the last one.
         /// </summary>
         public PosResponse Send(ItemChoiceTypePosRequestVer10Transaction kind, object item)
         {
