@@ -1,6 +1,7 @@
 using System;
 using System.Net;
 using System.Net.Sockets;
+using System.Xml;
 using PosGatewayStub;
 using Xunit;
 
@@ -61,6 +62,14 @@ namespace Ralterix.Exchange.PosGateway.Client.Tests
             Assert.True(header.GatewayTxnId > lastTxnId, kind + ": GatewayTxnId " + header.GatewayTxnId + " after " + lastTxnId);
             lastTxnId = header.GatewayTxnId;
             return response;
+        }
+
+        /// <summary>The element at a path below the last PosRequest the stand-in read, or null.</summary>
+        public XmlElement Sent(string path)
+        {
+            var names = new XmlNamespaceManager(Stub.LastPosRequest.OwnerDocument.NameTable);
+            names.AddNamespace("g", "http://Ralterix.Exchange.PosGateway");
+            return (XmlElement)Stub.LastPosRequest.SelectSingleNode("g:" + path.Replace("/", "/g:"), names);
         }
 
         /// <summary>The typed response element of a sent transaction, named as the request was.</summary>

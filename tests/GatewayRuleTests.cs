@@ -17,13 +17,6 @@ namespace Ralterix.Exchange.PosGateway.Client.Tests
             this.gateway = gateway;
         }
 
-        XmlElement Sent(string path)
-        {
-            var names = new XmlNamespaceManager(gateway.Stub.LastPosRequest.OwnerDocument.NameTable);
-            names.AddNamespace("g", "http://Ralterix.Exchange.PosGateway");
-            return (XmlElement)gateway.Stub.LastPosRequest.SelectSingleNode("g:" + path.Replace("/", "/g:"), names);
-        }
-
         [Theory]
         [InlineData(false)]
         [InlineData(true)]
@@ -38,9 +31,9 @@ namespace Ralterix.Exchange.PosGateway.Client.Tests
             };
             gateway.Send(CheckSale, new PosCheckSaleReqType { Block1 = sale });
 
-            Assert.Equal(specified ? "64.20" : null, Sent("Ver1.0/Transaction/CheckSale/Block1/Amt")?.InnerText);
-            Assert.Equal(specified ? "CHECKING" : null, Sent("Ver1.0/Transaction/CheckSale/Block1/AccountInfo/AccountType")?.InnerText);
-            Assert.Equal("SALE", Sent("Ver1.0/Transaction/CheckSale/Block1/CheckAction").InnerText);
+            Assert.Equal(specified ? "64.20" : null, gateway.Sent("Ver1.0/Transaction/CheckSale/Block1/Amt")?.InnerText);
+            Assert.Equal(specified ? "CHECKING" : null, gateway.Sent("Ver1.0/Transaction/CheckSale/Block1/AccountInfo/AccountType")?.InnerText);
+            Assert.Equal("SALE", gateway.Sent("Ver1.0/Transaction/CheckSale/Block1/CheckAction").InnerText);
         }
 
         [Fact]
@@ -51,7 +44,7 @@ namespace Ralterix.Exchange.PosGateway.Client.Tests
                 var card = new GiftCardDataType { ItemElementName = by, Item = "value-" + by };
                 gateway.Send(GiftCardBalance, new PosGiftCardBalanceReqType { Block1 = new GiftCardBalanceReqBlock1Type { CardData = card } });
 
-                XmlElement cardData = Sent("Ver1.0/Transaction/GiftCardBalance/Block1/CardData");
+                XmlElement cardData = gateway.Sent("Ver1.0/Transaction/GiftCardBalance/Block1/CardData");
                 Assert.Equal((by.ToString(), "value-" + by), (cardData.FirstChild.LocalName, cardData.FirstChild.InnerText));
                 Assert.Single(cardData.ChildNodes);
             }

@@ -103,7 +103,7 @@ namespace Ralterix.Exchange.PosGateway.Client.Tests
         {
             var table10 = new PDLRequestType { ParamType = "PDL", TableID = "10", Version = "001", BlockSequence = 1 };
             gateway.Typed<PosParameterDownloadRspType>(ParameterDownload, new PosParameterDownloadReqType { Block1 = new ParameterDownloadReqBlock1Type { Item = table10 } });
-            Assert.Equal("10", gateway.Stub.LastPosRequest.GetElementsByTagName("TableID", "http://Ralterix.Exchange.PosGateway")[0].InnerText);
+            Assert.Equal("10", gateway.Sent("Ver1.0/Transaction/ParameterDownload/Block1/PDLRequest/TableID").InnerText);
             gateway.Typed<PosInteracDeviceKeysRspType>(InteracDeviceKeys, new PosInteracDeviceKeysReqType());
             gateway.Typed<object>(EndToEndTest, new object());
         }
