@@ -138,7 +138,7 @@ namespace PosGatewayStub
             LastPosRequest = posRequest;
             XmlElement version = Child(posRequest, "Ver1.0");
             XmlElement header = Child(version, "Header");
-            XmlElement transaction = version == null ? null : Child(Child(version, "Transaction"), "*");
+            XmlElement transaction = Child(Child(version, "Transaction"), "*");
             if (header == null || transaction == null)
                 throw new InvalidDataException("a PosRequest needs Ver1.0 with a Header and a Transaction");
             string kind = transaction.LocalName;
