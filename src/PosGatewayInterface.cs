@@ -220,6 +220,7 @@ namespace Ralterix.Exchange.PosGateway.Client
         {
             clientType = "PosGatewayClient";
             clientVer = Assembly.GetExecutingAssembly().GetName().Version.ToString();
+            System.Net.ServicePointManager.ServerCertificateValidationCallback -= ValidateServerCertificate;
             System.Net.ServicePointManager.ServerCertificateValidationCallback += ValidateServerCertificate;
         }
 

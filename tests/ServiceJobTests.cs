@@ -183,6 +183,7 @@ namespace Ralterix.Exchange.PosGateway.Client.Tests
             {
                 silent.Stop();
             }
+            Assert.Single(ServicePointManager.ServerCertificateValidationCallback.GetInvocationList(), handler => handler.Method.Name == "ValidateServerCertificate");
         }
     }
 }
