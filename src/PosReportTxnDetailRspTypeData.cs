@@ -288,13 +288,9 @@ namespace Ralterix.Exchange.PosGateway.Client
 
         private string processedTxnMccField;
 
-        /// <summary>
-        /// This field does not follow the ...Field naming used elsewhere, but XmlSerializer only
-        /// sees the public property, so the XML is unaffected.
-        /// </summary>
-        private System.Collections.Generic.List<string> emvTagInformation;
+        private System.Collections.Generic.List<string> eMVTagInformationField;
 
-        private string cardVerificationMethod;
+        private string cardVerificationMethodField;
 
         public string TxnStatus {
             get {
@@ -1390,19 +1386,19 @@ namespace Ralterix.Exchange.PosGateway.Client
         /// </summary>
         public global::System.Collections.Generic.List<string> EMVTagInformation {
             get {
-                return emvTagInformation;
+                return this.eMVTagInformationField;
             }
             set {
-                emvTagInformation = value;
+                this.eMVTagInformationField = value;
             }
         }
 
         public string CardVerificationMethod {
             get {
-                return this.cardVerificationMethod;
+                return this.cardVerificationMethodField;
             }
             set {
-                this.cardVerificationMethod = value;
+                this.cardVerificationMethodField = value;
             }
         }
     }
