@@ -624,7 +624,7 @@ namespace Ralterix.Exchange.PosGateway.Client {
         private string x_global_transaction_idField;
         
         public PosDebitAddToBatchReqType() {
-            this.gatewayTxnIdField = ((long)(-1));
+            this.gatewayTxnIdField = -1;
         }
         
         /// <remarks/>
@@ -767,7 +767,7 @@ namespace Ralterix.Exchange.PosGateway.Client {
         private string x_global_transaction_idField;
         
         public DebitReversalReqBlock1Type() {
-            this.amtField = ((decimal)(0.0m));
+            this.amtField = 0.0m;
         }
         
         /// <remarks/>
@@ -1537,7 +1537,7 @@ namespace Ralterix.Exchange.PosGateway.Client {
         private string x_global_transaction_idField;
 
         public PosCreditVoidReqType() {
-            this.gatewayTxnIdField = ((long)(-1));
+            this.gatewayTxnIdField = -1;
         }
         
         /// <remarks/>

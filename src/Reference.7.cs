@@ -923,7 +923,7 @@ namespace Ralterix.Exchange.PosGateway.Client {
         private bool accountReferenceReqFieldSpecified;
 
         public CreditIncrementalAuthReqBlock1Type() {
-            this.gatewayTxnIdField = ((long)(-1));
+            this.gatewayTxnIdField = -1;
         }
 
         /// <remarks/>
@@ -1067,7 +1067,7 @@ namespace Ralterix.Exchange.PosGateway.Client {
         private CorporateDataType corporateDataField;
 
         public PosCreditCPCEditReqType() {
-            this.gatewayTxnIdField = ((long)(-1));
+            this.gatewayTxnIdField = -1;
         }
 
         /// <remarks/>
