@@ -36,22 +36,17 @@ namespace Ralterix.Exchange.PosGateway.Client
         [SoapDocumentMethod("", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Bare)]
         public PosResponse DoTransaction([XmlElement(Namespace = "http://Ralterix.Exchange.PosGateway")] PosRequest PosRequest)
         {
-            object[] objArray = Invoke("DoTransaction", new object[1]
-            {
-                PosRequest
-            });
-            return (PosResponse)objArray[0];
+            return (PosResponse)Invoke("DoTransaction", new object[] { PosRequest })[0];
         }
 
         public IAsyncResult BeginDoTransaction(PosRequest PosRequest, AsyncCallback callback, object asyncState)
         {
-            return BeginInvoke("DoTransaction", new object[1] { PosRequest }, callback, asyncState);
+            return BeginInvoke("DoTransaction", new object[] { PosRequest }, callback, asyncState);
         }
 
         public PosResponse EndDoTransaction(IAsyncResult asyncResult)
         {
-            object[] objArray = EndInvoke(asyncResult);
-            return (PosResponse)objArray[0];
+            return (PosResponse)EndInvoke(asyncResult)[0];
         }
 
         public void DoTransactionAsync(PosRequest PosRequest)
@@ -65,7 +60,7 @@ namespace Ralterix.Exchange.PosGateway.Client
             {
                 DoTransactionOperationCompleted = OnDoTransactionOperationCompleted;
             }
-            InvokeAsync("DoTransaction", new object[1] { PosRequest }, DoTransactionOperationCompleted, userState);
+            InvokeAsync("DoTransaction", new object[] { PosRequest }, DoTransactionOperationCompleted, userState);
         }
 
         private void OnDoTransactionOperationCompleted(object arg)
@@ -81,22 +76,17 @@ namespace Ralterix.Exchange.PosGateway.Client
         [SoapDocumentMethod("", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Bare)]
         public ActivationResponse DoApiKeyActivation([XmlElement(Namespace = "http://Ralterix.Exchange.PosGateway/ActivationService")] ActivationRequest ActivationRequest)
         {
-            object[] objArray = Invoke("DoApiKeyActivation", new object[1]
-            {
-                ActivationRequest
-            });
-            return (ActivationResponse)objArray[0];
+            return (ActivationResponse)Invoke("DoApiKeyActivation", new object[] { ActivationRequest })[0];
         }
 
         public IAsyncResult BeginDoApiKeyActivation(ActivationRequest ActivationRequest, AsyncCallback callback, object asyncState)
         {
-            return BeginInvoke("DoApiKeyActivation", new object[1] { ActivationRequest }, callback, asyncState);
+            return BeginInvoke("DoApiKeyActivation", new object[] { ActivationRequest }, callback, asyncState);
         }
 
         public ActivationResponse EndDoApiKeyActivation(IAsyncResult asyncResult)
         {
-            object[] objArray = EndInvoke(asyncResult);
-            return (ActivationResponse)objArray[0];
+            return (ActivationResponse)EndInvoke(asyncResult)[0];
         }
 
         public void DoApiKeyActivationAsync(ActivationRequest ActivationRequest)
@@ -110,7 +100,7 @@ namespace Ralterix.Exchange.PosGateway.Client
             {
                 DoApiKeyActivationOperationCompleted = OnDoApiKeyActivationOperationCompleted;
             }
-            InvokeAsync("DoApiKeyActivation", new object[1] { ActivationRequest }, DoApiKeyActivationOperationCompleted, userState);
+            InvokeAsync("DoApiKeyActivation", new object[] { ActivationRequest }, DoApiKeyActivationOperationCompleted, userState);
         }
 
         private void OnDoApiKeyActivationOperationCompleted(object arg)
@@ -133,10 +123,7 @@ namespace Ralterix.Exchange.PosGateway.Client
         {
             get
             {
-                return new string[1]
-                {
-                    "1.0"
-                };
+                return new string[] { "1.0" };
             }
         }
 
