@@ -238,7 +238,7 @@ namespace PosGatewayStub
 
         static string Escape(string value)
         {
-            return System.Security.SecurityElement.Escape(value ?? "");
+            return System.Security.SecurityElement.Escape(value);
         }
     }
 }
